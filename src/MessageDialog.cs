@@ -53,6 +53,8 @@ namespace SecureEraseTool
             BtnCancel.Click += (ss, ee) => { Dialog.Close(); global_var.bOKdeleteTask=false; };
             // Cancel is listed before OK, so it comes first in the button row.
             Dialog.Buttons = new Button[] { BtnCancel, BtnOk };
+            // Closing the window without a button leaves this false, as Cancel does.
+            global_var.bOKdeleteTask = false;
             Dialog.ShowDialog();
 
             // The choice comes back through shared global_var state, not through the dialog's
@@ -72,8 +74,11 @@ namespace SecureEraseTool
             BtnOk.Click += (ss, ee) => { Dialog.Close(); global_var.bYesNo = true; };
             BtnCancel.Click += (ss, ee) => { Dialog.Close(); global_var.bYesNo = false; };
             Dialog.Buttons = new Button[] { BtnCancel, BtnOk };
+            // Closing the window without a button leaves this false, as No does.
+            global_var.bYesNo = false;
             Dialog.ShowDialog();
             // This returns the Yes/No choice stored in global_var.bYesNo by the button handlers.
+            // It is false when the window was closed without one.
             return global_var.bYesNo;
         }
     }
