@@ -69,11 +69,11 @@ namespace SecureEraseTool
             IDC.InfoContentTB.Text = contentText;
 
             ModernDialog Dialog = new ModernDialog(true) { Title = dialogTitle, Content = IDC, SizeToContent = SizeToContent.WidthAndHeight };
-            Button BtnOk = new Button { Content = Resources.Resources.LYes , Style = new Style(typeof(Button), Application.Current.FindResource("PawButton") as Style) };
-            Button BtnCancel = new Button { Content = Resources.Resources.LNo , Style = new Style(typeof(Button), Application.Current.FindResource("PawButton") as Style) };
-            BtnOk.Click += (ss, ee) => { Dialog.Close(); global_var.bYesNo = true; };
-            BtnCancel.Click += (ss, ee) => { Dialog.Close(); global_var.bYesNo = false; };
-            Dialog.Buttons = new Button[] { BtnCancel, BtnOk };
+            Button BtnYes = new Button { Content = Resources.Resources.LYes , Style = new Style(typeof(Button), Application.Current.FindResource("PawButton") as Style) };
+            Button BtnNo = new Button { Content = Resources.Resources.LNo , Style = new Style(typeof(Button), Application.Current.FindResource("PawButton") as Style) };
+            BtnYes.Click += (ss, ee) => { Dialog.Close(); global_var.bYesNo = true; };
+            BtnNo.Click += (ss, ee) => { Dialog.Close(); global_var.bYesNo = false; };
+            Dialog.Buttons = new Button[] { BtnNo, BtnYes };
             // Closing the window without a button leaves this false, as No does.
             global_var.bYesNo = false;
             Dialog.ShowDialog();
