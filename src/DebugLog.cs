@@ -31,10 +31,7 @@ namespace SecureEraseTool
             m_sTime += "_" + System.DateTime.Now.Day.ToString("0#");
             m_sTime += ".txt";
 
-            string m_filename = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, m_sTime);
-
-
-            logFileName = m_filename;
+            logFileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, m_sTime);
         }
         /// <summary>
         /// DebugLog_Create must run first, or logFileName is still null.
