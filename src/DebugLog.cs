@@ -23,15 +23,15 @@ namespace SecureEraseTool
         public static void DebugLog_Create()
         {
             //Function is used to set the debug log file name for the current day
-            string m_sTime;
+            string m_sFileName;
 
             // "0#" pads to two digits, so the name becomes "Debug_Log_MM_dd.txt". There is no
             // year, so the same day in another year appends to the same file.
-            m_sTime = "Debug_Log_" + System.DateTime.Now.Month.ToString("0#");
-            m_sTime += "_" + System.DateTime.Now.Day.ToString("0#");
-            m_sTime += ".txt";
+            m_sFileName = "Debug_Log_" + System.DateTime.Now.Month.ToString("0#");
+            m_sFileName += "_" + System.DateTime.Now.Day.ToString("0#");
+            m_sFileName += ".txt";
 
-            logFileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, m_sTime);
+            logFileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, m_sFileName);
         }
         /// <summary>
         /// DebugLog_Create must run first, or logFileName is still null.
